@@ -438,7 +438,7 @@ namespace RaldeVan
             foreach (TPOBDIIParamData data in dataArray)
             {
                 TPOBDIIParamData paramData = data;
-                if (this.CheckDataResponse(paramData.RESPONSE, paramData.RESPONSE.SID, pid, frame))
+                if (CheckDataResponse(paramData.RESPONSE, paramData.RESPONSE.SID, pid, frame))
                 {
                     var obpPidInfoList = m_obdii.ParsePid(paramData);
                     foreach (var item in obpPidInfoList)

@@ -59,8 +59,8 @@ namespace RaldeVan
 				// channel; the close is queued first so the old handle is released before the new
 				// one opens.
 				m_taskQueue.Clear();
-				m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_CLOSECONNECTION));
-				m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_CONNECTION, new object[] { ConnectDlg.CanHandle, ConnectDlg.HardwareName, ConnectDlg.Baudrate }));
+				m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.DISCONNECT));
+				m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.CONNECT, new object[] { ConnectDlg.CanHandle, ConnectDlg.HardwareName, ConnectDlg.Baudrate }));
 				// While a task is running, the worker is only asked to cancel, and the queue is
 				// assumed to be picked up again once that task finishes; starting the queue
 				// directly here would run it alongside the busy worker.
@@ -83,7 +83,7 @@ namespace RaldeVan
 			UpdateThreadSensor(false);
             
 			m_taskQueue.Clear();
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_CLOSECONNECTION));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.DISCONNECT));
 			// Same pattern as connect: cancel the busy worker and let it drain the queue
 			// afterwards, or start the queue now if idle.
 			if (m_obdii.ProcessingTask)
@@ -97,7 +97,7 @@ namespace RaldeVan
         /// </summary>
         private void uiReset_Click(object sender, System.EventArgs e)
         {
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_RESETCAN));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.RESET));
 			ProcessTaskQueue();
         }
 
@@ -110,18 +110,18 @@ namespace RaldeVan
 			clearUiComponents();
 
 			//reset CAN
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_RESETCAN));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.RESET));
 
 			//collect everything
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_READ_SENSOR));
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_SNAPSHOT_DATA));
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_FREEZE_FRAME_DATA));
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_DTC_INFORMATION));
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_OBD_MONITORING_TEST));
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_PENDING_TROUBLECODES));
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_OXYGEN_SENSOR_MONITORING_TEST));
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_VEHICLE_INFORMATION));
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_PERMANENT_TROUBLECODES));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_01));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.AVAILABLE_FREEZE_FRAMES));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_02));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_03));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_06));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_07));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_08));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_09));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_0A));
 
 			ProcessTaskQueue();
         }
@@ -242,8 +242,8 @@ namespace RaldeVan
 
 			// Codes are cleared before the snapshot and DTC requests, so those reads show the
 			// state after clearing.
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_CLEAR_TROUBLE_CODES));
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_SNAPSHOT_DATA));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_04));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.AVAILABLE_FREEZE_FRAMES));
 			uiRefreshDtc_Click(sender, e);
 		}
         
@@ -254,9 +254,9 @@ namespace RaldeVan
 		{
 			listViewDtc.Items.Clear();
 
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_DTC_INFORMATION));
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_PENDING_TROUBLECODES));
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_PERMANENT_TROUBLECODES));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_03));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_07));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_0A));
 			ProcessTaskQueue();
 		}
 
@@ -268,7 +268,7 @@ namespace RaldeVan
 			listViewFfDtc.Items.Clear();
 			listViewFfSnap.Items.Clear();
 
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_SNAPSHOT_DATA));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.AVAILABLE_FREEZE_FRAMES));
 			ProcessTaskQueue();
 		}
 
@@ -295,7 +295,7 @@ namespace RaldeVan
 			// a byte value queues nothing.
 			if ((listViewFfDtc.SelectedItems.Count > 0) && Byte.TryParse(listViewFfDtc.SelectedItems[0].Text, out FFDataNr))
 			{
-				m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_FREEZE_FRAME_DATA, FFDataNr));
+				m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_02, FFDataNr));
 				// Only starts the queue when idle, so it does not run alongside a busy worker.
 				if (!m_obdii.ProcessingTask)
 					ProcessTaskQueue();
@@ -310,7 +310,7 @@ namespace RaldeVan
 			listViewSensor.Items.Clear();
 			listViewSensor.Groups.Clear();
 
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_READ_SENSOR));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_01));
 			ProcessTaskQueue();
 		}
 
@@ -333,7 +333,7 @@ namespace RaldeVan
 							selectedPids.Add(bPid);
 				}
 				if (selectedPids.Count > 0)
-					m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_READ_SENSOR, selectedPids.ToArray()));
+					m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_01, selectedPids.ToArray()));
 			}
 			// The queue is processed even when nothing valid was selected, so any already queued
 			// tasks still run.
@@ -502,7 +502,7 @@ namespace RaldeVan
 		{
 			listViewTest.Items.Clear();
 
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_OXYGEN_SENSOR_MONITORING_TEST));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_08));
 			ProcessTaskQueue();
 		}
 
@@ -513,7 +513,7 @@ namespace RaldeVan
 		{
 			listViewObdm.Items.Clear();
 
-			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_OBD_MONITORING_TEST));
+			m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_06));
 			ProcessTaskQueue();
 		}
 
@@ -524,7 +524,7 @@ namespace RaldeVan
         {
             listViewVehicleInfo.Items.Clear();
 
-            m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.OBD_TASK_REQUEST_VEHICLE_INFORMATION));
+            m_taskQueue.Enqueue(new OBDIITask(OBDIITaskType.SERVICE_09));
             ProcessTaskQueue();
         }
 

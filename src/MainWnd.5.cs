@@ -82,7 +82,7 @@ namespace RaldeVan
                             requestError = OBDIIApi.RequestCurrentData(canHandle, (byte)requestPid, paramArray, responseArraySize);
 
                             // Response ok, we convert data back
-                            if (requestError == TPOBDIIStatus.POBDII_ERR_OK)
+                            if (requestError == TPOBDIIStatus.POBDII_ERROR_OK)
                             {
                                 // Find number of elements in returned array
                                 for (byte i = 0; i < responseArraySize; i++)

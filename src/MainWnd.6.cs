@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Net;
-using Peak.Can.OBD2;
 using System.Resources;
 using System.Runtime.CompilerServices;
 
@@ -18,7 +17,7 @@ namespace RaldeVan
 
         internal static class OnlineVersionLookup
         {
-            public static string VersionInformationAddress { get; } = "https://www.obd-viewer-vendor.example/software/OBD-2_Viewer/1.0/version.txt";
+            public static string VersionInformationAddress { get; } = System.Configuration.ConfigurationManager.AppSettings["VersionInformationAddress"] ?? "https://www.obd-viewer-vendor.example/software/OBD-2_Viewer/1.0/version.txt";
 
             /// <summary>
             /// Reads a two-line text file from VersionInformationAddress. Returns the published

@@ -1,6 +1,19 @@
 namespace RaldeVan {
     internal partial class OBD2Resources {
         
+        private static System.Resources.ResourceManager resourceMan;
+        
+        private static System.Globalization.CultureInfo resourceCulture;
+        
+        internal static System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new System.Resources.ResourceManager("RaldeVan.OBD2Resources", typeof(OBD2Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
         /// <summary>
         /// Each property returns the localized description for the code in its name. The key passed
         /// to GetString is the property name itself, so the property name, the string literal and

@@ -87,4 +87,79 @@ namespace Peak.Can.ObdII
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst=0x10)]
         public string UNIT;
     }
+
+    public enum TPOBDIIBaudrateInfo : byte
+    {
+        POBDII_BAUDRATE_NON_OBD = 0,
+        POBDII_BAUDRATE_250K = 1,
+        POBDII_BAUDRATE_500K = 2,
+        POBDII_BAUDRATE_AUTODETECT = 0xFF
+    }
+
+    public enum TPOBDIIError : byte
+    {
+        POBDII_R_NO_ERROR = 0,
+        POBDII_R_BUSY_REPEAT_REQUEST = 0x21,
+        POBDII_R_CONDITIONS_NOT_CORRECT = 0x22,
+        POBDII_R_RESPONSE_PENDING = 0x78,
+        POBDII_R_NOT_USED = 0xFF
+    }
+
+    public enum TPOBDIIInfoDataType : byte
+    {
+        POBDII_INFOTYPE_COUNTER = 0,
+        POBDII_INFOTYPE_CALDATA = 1,
+        POBDII_INFOTYPE_STRING = 2,
+        POBDII_INFOTYPE_NONE = 3
+    }
+
+    public struct TPOBDIIParamData
+    {
+        public TPOBDIIResponse RESPONSE;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst=10)]
+        public double[] DOUBLES;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst=6)]
+        public byte[] BUFFER;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst=6)]
+        public string DTC;
+        public byte DLEN;
+        public byte BLEN;
+        public byte BYTEMASK;
+    }
+
+    public struct TPOBDIIDTCText
+    {
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst=6)]
+        public string ErrorText;
+    }
+
+    public struct TPOBDIIDTCData
+    {
+        public TPOBDIIResponse RESPONSE;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst=10)]
+        public TPOBDIIDTCText[] DTC;
+        public byte DLEN;
+    }
+
+    public struct TPOBDIIMonitorData
+    {
+        public TPOBDIIResponse RESPONSE;
+        public byte TID;
+        public byte UNITANDSCALING;
+        public double TESTVALUE;
+        public double MINLIMIT;
+        public double MAXLIMIT;
+    }
+
+    public struct TPOBDIIInfoData
+    {
+        public TPOBDIIResponse RESPONSE;
+        public byte INDEXNR;
+        public TPOBDIIInfoDataType DATATYPE;
+        public ushort COUNTER;
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst=4)]
+        public byte[] CALDATA;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst=0x15)]
+        public string TEXT;
+    }
 }
