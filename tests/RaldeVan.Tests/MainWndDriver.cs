@@ -9,6 +9,9 @@ using Peak.Can.Basic;
 using Peak.Can.ObdII;
 using Xunit;
 
+// Windows Forms under Mono keeps one message loop: the test classes that make controls run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RaldeVan.Tests
 {
     /// <summary>
@@ -24,9 +27,12 @@ namespace RaldeVan.Tests
         public MainWnd Window;
 
         private readonly System.Windows.Forms.Timer m_dialogTimer = new System.Windows.Forms.Timer { Interval = 20 };
+        private readonly SynchronizationContext m_testContext = SynchronizationContext.Current;
 
         public MainWndDriver(string vehicle)
         {
+            // As under Application.Run, the worker's reports come back through this thread's message loop.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Directory.CreateDirectory(Folder);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Folder);
             Environment.SetEnvironmentVariable("OBDII_VEHICLE", File(vehicle, "vehicle.txt"));
@@ -65,7 +71,7 @@ namespace RaldeVan.Tests
             int quiet = 0;
             while (quiet < 5)
             {
-                Assert.True(DateTime.Now < end, "MainWnd did not become idle");
+                Assert.True(DateTime.Now < end, "MainWnd did not become idle: queue " + Field<System.Collections.ICollection>("m_taskQueue").Count + " busy " + Field<OBDIIImpl>("m_obdii").ProcessingTask + " forms " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible)) + " msgs " + string.Join(";", Messages));
                 Application.DoEvents();
                 Thread.Sleep(10);
                 bool busy = !Window.IsDisposed && ((Field<System.Collections.ICollection>("m_taskQueue").Count > 0) || Field<OBDIIImpl>("m_obdii").ProcessingTask);
@@ -154,6 +160,7 @@ namespace RaldeVan.Tests
             }
             OBDIIApi.Uninitialize(PCANBasic.PCAN_USBBUS1);
             Environment.SetEnvironmentVariable("OBDII_VEHICLE", null);
+            SynchronizationContext.SetSynchronizationContext(m_testContext);
         }
     }
 }
