@@ -85,9 +85,9 @@ namespace RaldeVan
                     // PIDs errors
                     else if (subTaskResult.Result is TPOBDIIParamData[])
                     {
-                        // This works only because each service task's enum value equals its OBD-II
-                        // service ID. A response is matched against the task type cast to a byte.
-                        var expectedSID = (byte)taskInfo.Task;
+                        // Each service task's enum value equals its OBD-II service ID; the available
+                        // freeze frames are read with service 02.
+                        var expectedSID = (taskInfo.Task == OBDIITaskType.AVAILABLE_FREEZE_FRAMES) ? (byte)OBDIITaskType.SERVICE_02 : (byte)taskInfo.Task;
                         var responses = (TPOBDIIParamData[])subTaskResult.Result;
                         for (var i = 0; i < responses.Length; ++i)
                         {
@@ -534,8 +534,16 @@ namespace RaldeVan
                 }
                 catch (Exception e)
                 {
-                    System.Windows.Forms.MessageBox.Show("Could not check for version information.\nSystem message: " + e.Message, " Update error",
-                        MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    // A window closed while the address was asked has nobody left to tell.
+                    if (IsHandleCreated)
+                    {
+                        Invoke((MethodInvoker)delegate
+                        {
+                            this.Cursor = Cursors.Default;
+                            System.Windows.Forms.MessageBox.Show("Could not check for version information.\nSystem message: " + e.Message, " Update error",
+                                MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        });
+                    }
                 }
             })).Start();
         }

@@ -716,7 +716,7 @@ namespace RaldeVan
 					sData += $"]";
 				}
 				if (data.DTC.Length > 0)
-					sData += $"DTC={data.DTC}";
+					sData += $"{(sData.Length > 0 ? " ; " : "")}DTC={data.DTC}";
 				// A row with no data of any kind still gets placeholder text so the column is
 				// never blank.
 				if (sData.Length == 0)

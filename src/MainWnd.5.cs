@@ -713,8 +713,7 @@ namespace RaldeVan
                     if ((stm = ofd.OpenFile()) != null)
                     {
                         DataContractJsonSerializer json = new DataContractJsonSerializer(typeof(Dictionary<DashBoardGaugeType, OBDIIPidInfo>));
-                        // If reading fails, this assignment never happens and the previous config
-                        // stays in use.
+                        // If reading fails, the default config is used, as the message tells.
                         m_dashboardPidsConfig = (Dictionary<DashBoardGaugeType, OBDIIPidInfo>)json.ReadObject(stm);
 
                         try
@@ -734,6 +733,8 @@ namespace RaldeVan
                 }
                 catch (Exception ex)
                 {
+                    m_dashboardPidsConfig = DefaultDashboardConfig;
+                    UpdateDashboardConfig(false);
                     MessageBox.Show(this, Resources.SDashboardConfigLoadError + "\n\nOriginal error: " + ex.Message, Resources.SAppCaptionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
@@ -799,7 +800,9 @@ namespace RaldeVan
                 // Create file
                 using (FileStream sfStream = new FileStream(saveFileDialogExport.FileName, FileMode.Create))
                 {
-                    StreamWriter sWriter = new StreamWriter(sfStream, Encoding.UTF8);
+                    // Only the CSV text goes through the writer; the PNG and JSON are written to its
+                    // stream, so its UTF-8 mark (put out when it closes) must not trail them.
+                    StreamWriter sWriter = new StreamWriter(sfStream, (ext == "csv") ? Encoding.UTF8 : new UTF8Encoding(false));
                     if (sWriter != null)
                     {
                         this.Cursor = Cursors.WaitCursor;

@@ -144,7 +144,7 @@ namespace RaldeVan
             try
             {
                 Console.WriteLine(string.Format(
-                    "OBD2 Api version = '{0}').",
+                    "OBD2 Api version = '{0}'.",
                     m_obdii.Version
                     ));
             }
@@ -238,6 +238,9 @@ namespace RaldeVan
 
         private void MainWnd_Shown(object sender, EventArgs e)
         {
+            // A window closed in Load (EULA or warning declined) is still shown under Mono.
+            if (IsDisposed)
+                return;
             setRealTimeIcon(MainWnd.ThreadIconStatus.ICON_OFF);
             // The handlers are called by hand so the current values of the refresh-interval
             // control and the log checkbox are applied at start-up.

@@ -7,13 +7,15 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Text;
 using Peak.Can.Basic;
 
 namespace Peak.Can.ObdII
 {
     /// <summary>
-    /// The OBD-II API: connects to the vehicle on a CAN channel and runs the OBD-II services on its ECUs.
+    /// The OBD-II API: connects to the vehicle on a CAN channel and runs the OBD-II services on its ECUs. Calls
+    /// from several threads (the worker and MainWnd's real-time requests) run one at a time.
     /// </summary>
     public static class OBDIIApi
     {
@@ -58,6 +60,7 @@ namespace Peak.Can.ObdII
         /// <returns>POBDII_ERROR_CAN_ERROR with no vehicle file or no adapter on the channel,
         /// POBDII_ERROR_PARSE_ERROR for a malformed file, POBDII_ERROR_UNSUPPORTED_ECUS at a speed other
         /// than the bus's.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus Initialize(ushort channel, TPOBDIIBaudrateInfo baudrate, uint hwType, uint ioPort, ushort interrupt)
         {
             lock (Channels)
@@ -91,6 +94,7 @@ namespace Peak.Can.ObdII
         /// </summary>
         /// <param name="channel">The CAN channel handle.</param>
         /// <returns>The status.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus Uninitialize(ushort channel)
         {
             lock (Channels)
@@ -104,6 +108,7 @@ namespace Peak.Can.ObdII
         /// </summary>
         /// <param name="channel">The CAN channel handle.</param>
         /// <returns>The status.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus Reset(ushort channel)
         {
             lock (Channels)
@@ -125,6 +130,7 @@ namespace Peak.Can.ObdII
         /// <param name="buffer">The buffer receiving the value.</param>
         /// <param name="bufferLength">The buffer's length.</param>
         /// <returns>The status.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus GetValue(ushort channel, TPOBDIIParameter parameter, byte[] buffer, uint bufferLength)
         {
             lock (Channels)
@@ -192,6 +198,7 @@ namespace Peak.Can.ObdII
         /// <param name="buffer">The value.</param>
         /// <param name="bufferLength">The value's length (1).</param>
         /// <returns>The status.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus GetValue(ushort channel, TPOBDIIParameter parameter, out byte buffer, uint bufferLength)
         {
             byte[] value = new byte[1];
@@ -208,6 +215,7 @@ namespace Peak.Can.ObdII
         /// <param name="buffer">The buffer receiving the text.</param>
         /// <param name="bufferLength">The buffer's capacity.</param>
         /// <returns>The status.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus GetValue(ushort channel, TPOBDIIParameter parameter, StringBuilder buffer, uint bufferLength)
         {
             byte[] text = new byte[bufferLength];
@@ -222,6 +230,7 @@ namespace Peak.Can.ObdII
         /// <param name="unitAndScalingId">The unit-and-scaling ID.</param>
         /// <param name="unitAndScaling">The unit and range.</param>
         /// <returns>POBDII_ERROR_NOT_SUPPORTED for an ID no connected vehicle lists.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus GetUnitAndScaling(byte unitAndScalingId, out TPOBDIIUnitAndScaling unitAndScaling)
         {
             lock (Channels)
@@ -246,6 +255,7 @@ namespace Peak.Can.ObdII
         /// <param name="data">The buffer receiving one entry per answering ECU.</param>
         /// <param name="dataLength">The buffer's length.</param>
         /// <returns>POBDII_ERROR_NOT_SUPPORTED when no ECU answers.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus RequestCurrentData(ushort channel, byte pid, TPOBDIIParamData[] data, byte dataLength)
         {
             return Answer(channel, data, dataLength, new TPOBDIIParamData { RESPONSE = Unused }, ecu => ParamData(ecu, 0x01, pid, 0, ecu.Pids));
@@ -260,6 +270,7 @@ namespace Peak.Can.ObdII
         /// <param name="data">The buffer receiving one entry per answering ECU.</param>
         /// <param name="dataLength">The buffer's length.</param>
         /// <returns>POBDII_ERROR_NOT_SUPPORTED when no ECU answers.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus RequestFreezeFrameData(ushort channel, byte pid, byte frame, TPOBDIIParamData[] data, byte dataLength)
         {
             return Answer(channel, data, dataLength, new TPOBDIIParamData { RESPONSE = Unused },
@@ -273,6 +284,7 @@ namespace Peak.Can.ObdII
         /// <param name="data">The buffer receiving one entry per ECU.</param>
         /// <param name="dataLength">The buffer's length.</param>
         /// <returns>The status.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus RequestStoredTroubleCodes(ushort channel, TPOBDIIDTCData[] data, byte dataLength)
         {
             return Answer(channel, data, dataLength, new TPOBDIIDTCData { RESPONSE = Unused }, ecu => TroubleCodes(ecu, 0x03, ecu.Stored));
@@ -285,6 +297,7 @@ namespace Peak.Can.ObdII
         /// <param name="responses">The buffer receiving one entry per ECU.</param>
         /// <param name="responsesLength">The buffer's length.</param>
         /// <returns>The status.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus ClearTroubleCodes(ushort channel, TPOBDIIResponse[] responses, byte responsesLength)
         {
             return Answer(channel, responses, responsesLength, Unused, ecu =>
@@ -304,6 +317,7 @@ namespace Peak.Can.ObdII
         /// <param name="data">The buffer receiving one entry per test result.</param>
         /// <param name="dataLength">The buffer's length.</param>
         /// <returns>POBDII_ERROR_NOT_SUPPORTED when no ECU answers.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus RequestTestResults(ushort channel, byte mid, TPOBDIIMonitorData[] data, byte dataLength)
         {
             return Answer(channel, data, dataLength, new TPOBDIIMonitorData { RESPONSE = Unused }, ecu =>
@@ -330,6 +344,7 @@ namespace Peak.Can.ObdII
         /// <param name="data">The buffer receiving one entry per ECU.</param>
         /// <param name="dataLength">The buffer's length.</param>
         /// <returns>The status.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus RequestPendingTroubleCodes(ushort channel, TPOBDIIDTCData[] data, byte dataLength)
         {
             return Answer(channel, data, dataLength, new TPOBDIIDTCData { RESPONSE = Unused }, ecu => TroubleCodes(ecu, 0x07, ecu.Pending));
@@ -343,6 +358,7 @@ namespace Peak.Can.ObdII
         /// <param name="responses">The buffer receiving one entry per answering ECU.</param>
         /// <param name="responsesLength">The buffer's length.</param>
         /// <returns>POBDII_ERROR_NOT_SUPPORTED when no ECU answers.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus RequestControlOperation(ushort channel, byte tid, TPOBDIIResponse[] responses, byte responsesLength)
         {
             return Answer(channel, responses, responsesLength, Unused, ecu =>
@@ -360,6 +376,7 @@ namespace Peak.Can.ObdII
         /// <param name="data">The buffer receiving one entry per data item.</param>
         /// <param name="dataLength">The buffer's length.</param>
         /// <returns>POBDII_ERROR_NOT_SUPPORTED when no ECU answers.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus RequestVehicleInformation(ushort channel, byte infoType, TPOBDIIInfoData[] data, byte dataLength)
         {
             return Answer(channel, data, dataLength, new TPOBDIIInfoData { RESPONSE = Unused }, ecu =>
@@ -387,6 +404,7 @@ namespace Peak.Can.ObdII
         /// <param name="data">The buffer receiving one entry per ECU.</param>
         /// <param name="dataLength">The buffer's length.</param>
         /// <returns>The status.</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static TPOBDIIStatus RequestPermanentTroubleCodes(ushort channel, TPOBDIIDTCData[] data, byte dataLength)
         {
             return Answer(channel, data, dataLength, new TPOBDIIDTCData { RESPONSE = Unused }, ecu => TroubleCodes(ecu, 0x0A, ecu.Permanent));
