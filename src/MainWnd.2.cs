@@ -978,8 +978,8 @@ namespace RaldeVan
                     m_plotModels.Add(newGraphVar.ShortName, plotModel);
                     comboBoxGraphSensor.Items.Add(newGraphVar);
                 }
-                // Restore selection
-                if (oldUserGraphVar.FullName == newGraphVar.FullName)
+                // Restore selection (by PIDs: PIDs without texts share one name)
+                if (oldUserGraphVar.ShortName == newGraphVar.ShortName)
                     comboBoxGraphSensor.SelectedItem = newGraphVar;
             }
             // A user-defined variable combines PIDs, so it is offered only when there are at least
@@ -993,6 +993,8 @@ namespace RaldeVan
                 {
                     m_plotModels.Add(m_graphVarUserDefined.ShortName, plotModel);
                     comboBoxGraphSensor.Items.Add(m_graphVarUserDefined);
+                    if (oldUserGraphVar == m_graphVarUserDefined)
+                        comboBoxGraphSensor.SelectedItem = m_graphVarUserDefined;
                 }
             }
             // Automatically display current

@@ -19,10 +19,10 @@ namespace RaldeVan.Tests
     [Collection("vehicle")]
     public class MainWndSensorTests
     {
-        // 0C and 0D answer two values in turn, so every request moves them; 05 stays put.
+        // 0C and 0D answer two values in turn, so every request moves them; 05 and 0F stay put.
         private const string Vehicle =
             "baudrate 500\ncanid 11\n" +
-            "pidbytes 01 82 07 65 04\npid 05 90\npid 0C 800 ; 1600\npid 0D 40 ; 50\n" +
+            "pidbytes 01 82 07 65 04\npid 05 90\npid 0C 800 ; 1600\npid 0D 40 ; 50\npid 0F 30\n" +
             "stored P0301 P0420\ninfo 02 string XRVTEST0000000001\n";
 
         [Fact]
@@ -32,7 +32,7 @@ namespace RaldeVan.Tests
             {
                 // Leaving the dashboard stops its polling, so only the clicks below request values.
                 driver.Click("toolStripMenuItemViewSensors");
-                Assert.Equal(new[] { "$01", "$05", "$0C", "$0D" }, driver.Rows("listViewSensor").Select(row => row.Split('|')[0]).Distinct().OrderBy(pid => pid));
+                Assert.Equal(new[] { "$01", "$05", "$0C", "$0D", "$0F" }, driver.Rows("listViewSensor").Select(row => row.Split('|')[0]).Distinct().OrderBy(pid => pid));
                 string rpm = Value(driver, "$0C"), speed = Value(driver, "$0D");
 
                 driver.Click("buttonSensorRefresh");
@@ -80,7 +80,7 @@ namespace RaldeVan.Tests
         }
 
         [Fact]
-        public void GraphPlotsSensorLiveAndExportsPng()
+        public void GraphPlotsSensorLiveExportsPngAndClears()
         {
             using (MainWndDriver driver = new MainWndDriver(Vehicle).Start())
             {
@@ -88,12 +88,17 @@ namespace RaldeVan.Tests
                 driver.OnDialog = form => AnswerFileDialog(form, png);
                 driver.Click("toolStripMenuItemViewGraph");
                 Select(driver, "PID $0D");
-                LineSeries series = (LineSeries)driver.Field<OxyPlot.WindowsForms.Plot>("oxyPlotGraph").Model.Series.Single();
+                OxyPlot.WindowsForms.Plot plot = driver.Field<OxyPlot.WindowsForms.Plot>("oxyPlotGraph");
+                LineSeries series = (LineSeries)plot.Model.Series.Single();
                 Assert.True(Pump(() => series.Points.Count(point => !double.IsNaN(point.Y)) >= 4));
                 Assert.Equal(new double[] { 40, 50 }, series.Points.Where(point => !double.IsNaN(point.Y)).Select(point => point.Y).Distinct().OrderBy(y => y));
 
                 driver.Click("toolStripMenuItemExportGraph");
                 StopCapture(driver);
+                // Clearing keeps the sensor (the PIDs here have no texts, so they share one name) with an empty line.
+                driver.Click("toolStripMenuItemClearGraph");
+                Assert.StartsWith("PID $0D", driver.Field<ComboBox>("comboBoxGraphSensor").Text);
+                Assert.Empty(((LineSeries)plot.Model.Series.Single()).Points);
                 using (Bitmap bitmap = new Bitmap(png))
                 {
                     Assert.Equal(new Size(800, 800), bitmap.Size);
@@ -127,8 +132,8 @@ namespace RaldeVan.Tests
 
                 StopCapture(driver);
                 driver.Click("toolStripMenuItemClearGraph");
-                Assert.Contains(driver.Field<ComboBox>("comboBoxGraphSensor").Items.Cast<object>(), item => item.ToString().StartsWith("Custom"));
-                Assert.All(driver.Field<Dictionary<string, PlotModel>>("m_plotModels").Values.SelectMany(plot => plot.Series.Cast<LineSeries>()), series => Assert.Empty(series.Points));
+                Assert.StartsWith("Custom", driver.Field<ComboBox>("comboBoxGraphSensor").Text);
+                Assert.All(driver.Field<OxyPlot.WindowsForms.Plot>("oxyPlotGraph").Model.Series.Cast<LineSeries>(), series => Assert.Empty(series.Points));
             }
         }
 
@@ -239,7 +244,8 @@ namespace RaldeVan.Tests
 
         /// <summary>
         /// Pumps the message loop until <paramref name="until"/> holds or <paramref name="seconds"/> have
-        /// passed (the capture thread keeps the window busy, so it never becomes idle); gives the last check.
+        /// passed (the capture thread's results keep coming, so waiting for idle tells nothing); gives the
+        /// last check.
         /// </summary>
         private static bool Pump(Func<bool> until, double seconds = 10)
         {

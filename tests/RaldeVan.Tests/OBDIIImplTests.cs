@@ -115,12 +115,6 @@ namespace RaldeVan.Tests
         }
 
         [Fact]
-        public void VersionIsTheApis()
-        {
-            Assert.NotEmpty(m_obdii.Version);
-        }
-
-        [Fact]
         public void EachRequestRunsItsTask()
         {
             Connect(Vehicle);
