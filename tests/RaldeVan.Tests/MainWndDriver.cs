@@ -31,7 +31,12 @@ namespace RaldeVan.Tests
 
         public MainWndDriver(string vehicle)
         {
-            // As under Application.Run, the worker's reports come back through this thread's message loop.
+            // As under Application.Run, the worker's reports come back through this thread's message loop. Mono's
+            // WindowsFormsSynchronizationContext posts through one static control, made on the first thread that used
+            // it; a test may run on another thread, so that control is made anew on this one.
+            Control loop = new Control();
+            loop.CreateControl();
+            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, loop);
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Directory.CreateDirectory(Folder);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Folder);
