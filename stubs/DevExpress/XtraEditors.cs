@@ -119,6 +119,15 @@ namespace DevExpress.XtraEditors
         {
         }
 
+        /// <summary>
+        /// The panels follow a new size at once, also while the parent's layout is suspended.
+        /// </summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            OnLayout(new LayoutEventArgs(this, "Bounds"));
+        }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             Size size = ClientSize;
