@@ -18,6 +18,7 @@ namespace RaldeVan.Tests
     /// Runs MainWnd as Program does, on a vehicle file, with its own preferences folder. Dialogs that open are
     /// answered by <see cref="OnDialog"/> (by default: accept the EULA, go on past the warning, connect with the
     /// dialog's own choice, close message boxes), and every message box text is kept in <see cref="Messages"/>.
+    /// A dialog still open some seconds after its answer is closed, and the test fails naming it.
     /// </summary>
     internal sealed class MainWndDriver : IDisposable
     {
@@ -27,6 +28,8 @@ namespace RaldeVan.Tests
         public MainWnd Window;
 
         private readonly System.Windows.Forms.Timer m_dialogTimer = new System.Windows.Forms.Timer { Interval = 20 };
+        private readonly Dictionary<Form, DateTime> m_answered = new Dictionary<Form, DateTime>();
+        private string m_stuckDialog;
         private readonly SynchronizationContext m_testContext = SynchronizationContext.Current;
 
         public MainWndDriver(string vehicle)
@@ -76,6 +79,9 @@ namespace RaldeVan.Tests
             int quiet = 0;
             while (quiet < 5)
             {
+                string stuck = m_stuckDialog;
+                m_stuckDialog = null;
+                Assert.True(stuck == null, stuck);
                 Assert.True(DateTime.Now < end, "MainWnd did not become idle: queue " + Field<System.Collections.ICollection>("m_taskQueue").Count + " busy " + Field<OBDIIImpl>("m_obdii").ProcessingTask + " forms " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible)) + " msgs " + string.Join(";", Messages));
                 Application.DoEvents();
                 Thread.Sleep(10);
@@ -117,22 +123,39 @@ namespace RaldeVan.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if ((form == Window) || !form.Visible || (form.Tag as string == "answered"))
+                if ((form == Window) || !form.Visible)
                     continue;
-                form.Tag = "answered";
-                if ((OnDialog != null) && OnDialog(form))
-                    continue;
-                if (form is EULAForm)
-                    Press(form, "buttonAccept");
-                else if (form is LicenseWarning)
-                    Press(form, "buttonYes");
-                else if (form is ConnectDlg)
-                    Press(form, "buttonOk");
-                else
+                if (form.Tag as string != "answered")
                 {
-                    Messages.Add(string.Join(" ", Texts(form)));
+                    form.Tag = "answered";
+                    m_answered[form] = DateTime.Now;
+                    // Answered from the message loop, not inside this tick: Mono fires no timer again while its tick
+                    // runs, so a dialog that the answer opens would never be answered.
+                    form.BeginInvoke((Action)(() => Answer(form)));
+                }
+                else if (m_answered.TryGetValue(form, out DateTime answered) && (DateTime.Now - answered > TimeSpan.FromSeconds(5)))
+                {
+                    m_stuckDialog = "The dialog " + form.GetType().FullName + " (" + string.Join(" ", Texts(form)) + ") stayed open after it was answered.";
+                    m_answered.Remove(form);
                     form.Close();
                 }
+            }
+        }
+
+        private void Answer(Form form)
+        {
+            if (form.IsDisposed || ((OnDialog != null) && OnDialog(form)))
+                return;
+            if (form is EULAForm)
+                Press(form, "buttonAccept");
+            else if (form is LicenseWarning)
+                Press(form, "buttonYes");
+            else if (form is ConnectDlg)
+                Press(form, "buttonOk");
+            else
+            {
+                Messages.Add(string.Join(" ", Texts(form)));
+                form.Close();
             }
         }
 
