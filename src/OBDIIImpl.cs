@@ -198,11 +198,12 @@ namespace RaldeVan
         public List<byte[]> SupportedFreezeFrameIds { get; } = new List<byte[]>();
 
         /// <summary>
-        /// The supported service 01 PIDs that give numbers.
+        /// The supported service 01 PIDs that give numbers (with GetPidInfo's entries; every 32nd PID is a
+        /// support mask).
         /// </summary>
         public byte[] SupportedPlottableParameterIds
         {
-            get { return getSupportedIdsFiltered(OBDIITaskType.SERVICE_01).Where(pid => PidEntries[pid].Any(name => !BitField.IsMatch(name))).ToArray(); }
+            get { return getSupportedIdsFiltered(OBDIITaskType.SERVICE_01).Where(pid => (pid % 32 != 0) && GetEntryNames(pid).Any(name => !BitField.IsMatch(name))).ToArray(); }
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace RaldeVan.Tests
         private const string Vehicle =
             "baudrate 500\ncanid 29\n" +
             "ecu 10\npid 0C 1000\npidbytes 01 85 C0 00 00\nmid 01 80 0A 1.5 0 2\ntid 05\ninfo 02 string VIN0123456789\n" +
-            "ecu 18\npid 0C 900\npid 0D 50\n";
+            "ecu 18\npid 0C 900\npid 0D 50\npid 1F 120\n";
 
         private const string FreezeFrames = "freeze 0 P0301\nffpid 0 0C 800\nfreeze 1 P0420\nffpid 1 05 90\n";
 
@@ -89,8 +89,8 @@ namespace RaldeVan.Tests
             Assert.Equal(1, m_obdii.SupportedMonitoringIds[0x01]);
             Assert.Equal(1, m_obdii.SupportedTestIds[0x05]);
             Assert.Equal(1, m_obdii.SupportedInfoTypes[0x02]);
-            // PID 01 is bit fields only, and the $00 support PIDs carry no numbers.
-            Assert.Equal(new byte[] { 0x0C, 0x0D }, m_obdii.SupportedPlottableParameterIds);
+            // PID 01 is bit fields only, and the $00 support PIDs carry no numbers; 1F has no texts but a number.
+            Assert.Equal(new byte[] { 0x0C, 0x0D, 0x1F }, m_obdii.SupportedPlottableParameterIds);
         }
 
         [Fact]
