@@ -29,7 +29,7 @@ namespace RaldeVan
             switch (status)
             {
                 case TPOBDIIStatus.POBDII_ERROR_ALREADY_INITIALIZED:
-                    return Properties.Resources.SOBDIIStatusNoError;
+                    return Properties.Resources.SOBDIIStatusAlreadyInit;
                 case TPOBDIIStatus.POBDII_ERROR_BUSHEAVY:
                     return Properties.Resources.SOBDIIStatusBusHeavy;
                 case TPOBDIIStatus.POBDII_ERROR_BUSLIGHT:
