@@ -24,6 +24,7 @@ namespace RaldeVan
             // BackgroundWorker throws InvalidOperationException from ReportProgress unless this is
             // true, and every request below reports progress.
             this.WorkerReportsProgress = true;
+            this.WorkerSupportsCancellation = true;
             this.DoWork += new DoWorkEventHandler(this.DoWorkOBDII);
         }
 

@@ -89,7 +89,6 @@ namespace RaldeVan
         public OBDIIImpl()
         {
             Worker = new OBDIIBackgroundWorker();
-            Worker.WorkerSupportsCancellation = true;
             // Attached before any other listener, so the state is current when theirs run.
             Worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.OnTaskCompleted);
             CanHandle = PCANBasic.PCAN_NONEBUS;
