@@ -831,6 +831,7 @@ namespace RaldeVan
                         circularGauge.Scales[0].MinValue = min;
                         circularGauge.Scales[0].MaxValue = max;
                         circularGauge.Scales[0].Value = min;
+                        m_listGaugeEasing[(ValueGaugeType)gaugeType].animate(min);
                         if (circularGauge.Scales[0].Labels.Count > 0)
                         {
                             circularGauge.Scales[0].Labels[0].Text = text;
@@ -874,6 +875,7 @@ namespace RaldeVan
                         linearGauge.Scales[0].MinValue = min;
                         linearGauge.Scales[0].MaxValue = max;
                         linearGauge.Scales[0].Value = min;
+                        m_listGaugeEasing[(ValueGaugeType)gaugeType].animate(min);
                         if (linearGauge.Scales[0].Labels[0] != null)
                         {
                             linearGauge.Scales[0].Labels[0].Text = text;

@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGauges.Base;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
@@ -74,6 +76,24 @@ namespace RaldeVan.Tests
                 Assert.Equal("Speed", scale.Labels[0].Text);
                 // The left gauge's red band covers the lowest tenth of the range.
                 Assert.Equal(expectedMin + (expectedMax - expectedMin) * 0.1f, scale.Ranges[1].EndValue);
+            }
+        }
+
+        [Theory]
+        [InlineData(DashBoardGaugeType.CIRCULAR_GAUGE_LEFT)]
+        [InlineData(DashBoardGaugeType.LINEAR_GAUGE_LEFT)]
+        public void SetInfo_AfterAnEasedValue_KeepsTheValueAtMin(DashBoardGaugeType gaugeType)
+        {
+            using (Dashboard dashboard = new Dashboard())
+            {
+                dashboard.DoEasing = true;
+                dashboard.SetValue((ValueGaugeType)gaugeType, 77f);
+                Assert.True(Pump(() => dashboard.GetValue((ValueGaugeType)gaugeType) == 77f, 3));
+
+                dashboard.SetInfo(gaugeType, 10f, 100f, "Load");
+                Pump(() => false, 0.3);
+
+                Assert.Equal(10f, dashboard.GetValue((ValueGaugeType)gaugeType));
             }
         }
 
@@ -156,6 +176,17 @@ namespace RaldeVan.Tests
             Bitmap bitmap = new Bitmap(control.Width, control.Height);
             control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
             return bitmap;
+        }
+
+        private static bool Pump(Func<bool> until, double seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!until() && (DateTime.Now < end))
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return until();
         }
     }
 }
