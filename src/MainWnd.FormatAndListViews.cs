@@ -357,11 +357,8 @@ namespace RaldeVan
             // Add all founded DTC to this list in each group
             //
             this.listViewDtc.BeginUpdate();
-            foreach (TPOBDIIDTCData data in dataArray)
+            foreach (TPOBDIIDTCData dtcData in dataArray)
             {
-                // The loop variable is copied into a local before its fields are read. All later
-                // reads go through that copy.
-                TPOBDIIDTCData dtcData = data;
                 // Only the first DLEN entries of the DTC array are used.
                 for (int j = 0; j < dtcData.DLEN; ++j)
                 {
@@ -404,9 +401,8 @@ namespace RaldeVan
             // Add all founded DTCs to this list
             //
             this.listViewFfDtc.BeginUpdate();
-            foreach (TPOBDIIParamData param in dataArray)
+            foreach (TPOBDIIParamData paramData in dataArray)
             {
-                TPOBDIIParamData paramData = param;
                 // Parameter entries with an empty DTC string carry no stored code and are skipped.
                 if (paramData.DTC.Length > 0)
                 {
@@ -435,13 +431,12 @@ namespace RaldeVan
                 return;
 
             listview.BeginUpdate();
-            foreach (TPOBDIIParamData data in dataArray)
+            foreach (TPOBDIIParamData paramData in dataArray)
             {
-                TPOBDIIParamData paramData = data;
                 if (CheckDataResponse(paramData.RESPONSE, paramData.RESPONSE.SID, pid, frame))
                 {
-                    var obpPidInfoList = m_obdii.ParsePid(paramData);
-                    foreach (var item in obpPidInfoList)
+                    var pidInfoList = m_obdii.ParsePid(paramData);
+                    foreach (var item in pidInfoList)
                         AppendDataListViewPidItem(listview, frame, item.Pid, paramData.RESPONSE.SOURCE, item.Index, item.Mnemonic, item.Description, item.Comment, item.Value, item.Unit, item.ValueMin, item.ValueMax, item.ValueDescription);
                 }
             }
@@ -586,8 +581,7 @@ namespace RaldeVan
             
             if (newItem)
             {
-                ListViewGroup group = this.AppendDataListViewPidGroup(listView, pid);
-                item.Group = group;
+                item.Group = this.AppendDataListViewPidGroup(listView, pid);
                 listView.Items.Add(item);
             }
 
@@ -658,9 +652,8 @@ namespace RaldeVan
             string strTemp;
             TPOBDIIUnitAndScaling uas;
             this.listViewObdm.BeginUpdate();
-            foreach (TPOBDIIMonitorData obdmData in dataArray)
+            foreach (TPOBDIIMonitorData data in dataArray)
             {
-                TPOBDIIMonitorData data = obdmData;
  
                 //
                 // Build ListViewItem
@@ -727,14 +720,13 @@ namespace RaldeVan
             this.listViewVehicleInfo.BeginUpdate();
             foreach (TPOBDIIInfoData responseInfoData in dataArray)
             {
-                TPOBDIIInfoData data = responseInfoData;
 
                 //
                 // Build ListViewItem
                 //
 
                 item = new ListViewItem(string.Format("${0:X2}", infoType));
-                item.SubItems.Add(string.Format("{0:X2}h", data.RESPONSE.SOURCE));
+                item.SubItems.Add(string.Format("{0:X2}h", responseInfoData.RESPONSE.SOURCE));
 
                 strTemp = OBD2Resources.ResourceManager.GetString(string.Format("IT_{0:X2}_DISPLAY", infoType).ToUpper());
                 if (strTemp == null)

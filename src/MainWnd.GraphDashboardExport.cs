@@ -79,7 +79,7 @@ namespace RaldeVan
                         if (m_obdii.ProcessingTask == false)
                         {
                             TPOBDIIParamData[] dataArray = null;
-                            requestError = OBDIIApi.RequestCurrentData(canHandle, (byte)requestPid, paramArray, responseArraySize);
+                            requestError = OBDIIApi.RequestCurrentData(canHandle, requestPid, paramArray, responseArraySize);
 
                             // Response ok, we convert data back
                             if (requestError == TPOBDIIStatus.POBDII_ERROR_OK)
@@ -354,15 +354,15 @@ namespace RaldeVan
         {
             List<PlotModel> plotModels = new List<PlotModel>();
 
-            OBDIIGraphVariable graphVars;
+            OBDIIGraphVariable graphVar;
             foreach (Object item in comboBoxGraphSensor.Items)
             {
-                graphVars = item as OBDIIGraphVariable;
+                graphVar = item as OBDIIGraphVariable;
                 // Every graph variable that contains the PID is fed. Each needs a matching
                 // m_plotModels entry keyed by ShortName.
-                if (graphVars.Contains(pid))
+                if (graphVar.Contains(pid))
                 {
-                    plotModels.Add(m_plotModels[graphVars.ShortName]);
+                    plotModels.Add(m_plotModels[graphVar.ShortName]);
                 }
             }
             return plotModels;

@@ -169,8 +169,7 @@ namespace RaldeVan
 			{
 				// The update check runs on its own thread so a slow network does not freeze the
 				// UI; it starts only when the option is switched on.
-				Thread uiAutoCheck = new Thread(AutoCheckForUpdates);
-				uiAutoCheck.Start();
+				new Thread(AutoCheckForUpdates).Start();
 			}
 		}
 
@@ -382,7 +381,7 @@ namespace RaldeVan
 
 				//auto scroll plot if x axis time is above 95% of max visible limit
 				OxyPlot.Axes.LinearAxis axisx = (OxyPlot.Axes.LinearAxis)oxyPlotGraph.Model.Axes[0];
-				double timePassed = ((TimeSpan)(DateTime.Now - m_timeSensorGraphStart)).TotalSeconds;
+				double timePassed = (DateTime.Now - m_timeSensorGraphStart).TotalSeconds;
 				// Scrolling starts once elapsed time passes 95% of the visible span; with an axis
 				// of 0..60 s the trigger is 60 - 3 = 57 s.
 				double trigger = axisx.ActualMaximum - ((axisx.ActualMaximum - axisx.ActualMinimum) * 0.05);
@@ -484,7 +483,7 @@ namespace RaldeVan
 		{
 			// The refresh interval is read on every change, so a running requester uses the new
 			// value without a restart.
-			m_threadRequestInterval = (int)Decimal.ToInt32(numericUpDownSensorRefresh.Value);
+			m_threadRequestInterval = Decimal.ToInt32(numericUpDownSensorRefresh.Value);
 		}
 
 		/// <summary>
@@ -945,8 +944,7 @@ namespace RaldeVan
 			}
 			if (enable)
 			{
-				ThreadStart UpdateThreadSensor = new ThreadStart(ThreadSensorRequester);
-				m_threadSensor = new System.Threading.Thread(UpdateThreadSensor);
+				m_threadSensor = new System.Threading.Thread(ThreadSensorRequester);
 				// The requester thread is created as STA and as a background thread, so it never
 				// keeps the process alive after the form closes.
 				m_threadSensor.SetApartmentState(System.Threading.ApartmentState.STA);

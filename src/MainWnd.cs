@@ -293,7 +293,7 @@ namespace RaldeVan
             if (e.Error != null)
             {
                 m_taskQueue.Clear();
-                MessageBox.Show(this, ((Exception)e.Error).Message, Properties.Resources.SAppCaptionError,
+                MessageBox.Show(this, e.Error.Message, Properties.Resources.SAppCaptionError,
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                 RefreshTaskInfoBar(TPOBDIIStatus.POBDII_ERROR_NO_MESSAGE);
             }
