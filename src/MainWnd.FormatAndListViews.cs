@@ -162,12 +162,12 @@ namespace RaldeVan
             // other service shows just the SID and data.
             switch (service)
             {
-                case 0x01:
-                case 0x08:
-                case 0x09:
+                case (byte)TPOBDIIService.POBDII_SERVICE_01:
+                case (byte)TPOBDIIService.POBDII_SERVICE_08:
+                case (byte)TPOBDIIService.POBDII_SERVICE_09:
                     strTemp += string.Format(" ; PID={0:X2}h", data.PID);
                     break;
-                case 0x02:
+                case (byte)TPOBDIIService.POBDII_SERVICE_02:
                     strTemp += string.Format(" ; PID={0:X2}h ; FRAME={1}", data.PID, data.FRAME);
                     break;
             }
