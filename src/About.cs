@@ -89,10 +89,10 @@ namespace RaldeVan
         /// <param name="e">Event arguments</param>
         private void linkLabel_MouseEnter(object sender, EventArgs e)
         {
-            LinkLabel temp = sender as LinkLabel;
-            if (temp != null)
+            LinkLabel link = sender as LinkLabel;
+            if (link != null)
             {
-                temp.LinkColor = Color.DarkOrange;
+                link.LinkColor = Color.DarkOrange;
             }
         }
 
@@ -103,10 +103,10 @@ namespace RaldeVan
         /// <param name="e">Event arguments</param>
         private void linkLabel_MouseLeave(object sender, EventArgs e)
         {
-            LinkLabel temp = sender as LinkLabel;
-            if (temp != null)
+            LinkLabel link = sender as LinkLabel;
+            if (link != null)
             {
-                temp.LinkColor = Color.LightSkyBlue;
+                link.LinkColor = Color.LightSkyBlue;
             }
         }
     }

@@ -103,8 +103,7 @@ namespace RaldeVan
             OBDIIBackgroundWorker worker = sender as OBDIIBackgroundWorker;
             Byte pFrame = 0;
             OBDIITaskInfo taskInfo = (OBDIITaskInfo)e.Argument;
-            OBDIITaskType type = taskInfo.Task;
-            switch (type)
+            switch (taskInfo.Task)
             {
                 case OBDIITaskType.CONNECT:
                     // Any missing or non-baudrate parameter falls back to autodetection rather
@@ -752,19 +751,19 @@ namespace RaldeVan
             // Each non-zero byte makes its index a PID. For example, { 0, 1, 0, 1 } gives { 1, 3
             // }. An all-zero or empty input gives an empty array, and the output is never longer
             // than the input.
-            Byte[] supmask = new Byte[supportedIds.Length];
+            Byte[] ids = new Byte[supportedIds.Length];
             Byte[] result;
             int index = 0;
             for (int j = 0; j < supportedIds.Length; j++)
             {
                 if (supportedIds[j] != 0)
                 {
-                    supmask[index] = (byte)j;
+                    ids[index] = (byte)j;
                     index++;
                 }
             }
             result = new Byte[index];
-            Array.Copy(supmask, result, index);
+            Array.Copy(ids, result, index);
             return result;
         }
     }

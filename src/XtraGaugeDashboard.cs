@@ -343,47 +343,46 @@ namespace RaldeVan
         /// </summary>
         protected void UpdateTextGaugeInfo()
         {
-            var enumerator =  Enum.GetValues(typeof (DigitGaugeType));
-            foreach (DigitGaugeType DigitGauge in enumerator)
+            foreach (DigitGaugeType DigitGauge in Enum.GetValues(typeof(DigitGaugeType)))
             {
                 DigitalGauge gauge = (DigitalGauge) GetGauge((DashBoardGaugeType)DigitGauge);
-                DigitTextInfo access = m_digitGaugeTextsFull[DigitGauge];
+                DigitTextInfo textInfo = m_digitGaugeTextsFull[DigitGauge];
                 Char[] digits = new Char[gauge.DigitCount];
                 // A text exactly DigitCount long still counts as fitting and does not scroll.
-                if (access.fullText.Length <= gauge.DigitCount)
+                if (textInfo.fullText.Length <= gauge.DigitCount)
                 {
                     // Right padding overwrites characters left over from a longer previous text.
-                    if (access.alignLeft)
+                    if (textInfo.alignLeft)
                    {
-                        string alignedText = access.fullText.PadRight(gauge.DigitCount);
+                        string alignedText = textInfo.fullText.PadRight(gauge.DigitCount);
                         // Skips the write when nothing changed, so the gauge isn't reassigned
                         // every tick.
                         if (!gauge.Text.Equals(alignedText))
                         {
-                            gauge.Text = access.fullText.PadRight(gauge.DigitCount);
+                            gauge.Text = alignedText;
                         }
                     }
                     else
                     {
-                        gauge.Text = access.fullText;
+                        gauge.Text = textInfo.fullText;
                     }
                 }
                 else
                 {
                     // Advances before drawing, so the -1 set by SetValue shows the text from its
                     // first character.
-                    access.offset = access.offset + 1;
+                    textInfo.offset = textInfo.offset + 1;
                     // The ". " separates the end of the text from its wrapped start. For example,
                     // "ABCDEFGHIJKL" on 10 digits scrolls over "ABCDEFGHIJKL. " (14 chars). At
                     // offset 5 it shows "FGHIJKL. A".
-                    string text = access.fullText + ". ";
+                    string text = textInfo.fullText + ". ";
                     for (Int32 offset = 0; offset < gauge.DigitCount; offset++)
                     {
-                        if (offset + access.offset == text.Length)
+                        if (offset + textInfo.offset == text.Length)
                         {
                             digits[offset] = '.';
                         }
-                        digits[offset] = text[(offset + access.offset) % text.Length];
+                        digits[offset] = text[(offset + textInfo.offset) % text.Length];
                     }
                     gauge.Text = new String(digits);
                 }
@@ -398,9 +397,9 @@ namespace RaldeVan
         {
             // One timestamp for all gauges, so they step in lockstep. Ticks are 100 ns units.
             long currentTickCount = DateTime.Now.Ticks;
-            foreach (var iterator in m_listGaugeEasing)
+            foreach (var easing in m_listGaugeEasing.Values)
             {
-                iterator.Value.process(currentTickCount);
+                easing.process(currentTickCount);
             }
         }
 
@@ -793,19 +792,19 @@ namespace RaldeVan
         public void SetInfo(DashBoardGaugeType gaugeType, string min, string max, String text)
         {
             // Culture-dependent parse. An unparseable min becomes 0.
-            Single fValue;
-            if (!Single.TryParse(min, out fValue))
+            Single minValue;
+            if (!Single.TryParse(min, out minValue))
             {
-                fValue = 0.0f;
+                minValue = 0.0f;
             }
-            Single sValue;
-            if (!Single.TryParse(max, out sValue))
+            Single maxValue;
+            if (!Single.TryParse(max, out maxValue))
             {
                 // An unparseable max gives a 100-wide range. For example, min "20" with max ""
                 // gives 20..120.
-                sValue = fValue + 100;
+                maxValue = minValue + 100;
             }
-            SetInfo(gaugeType, fValue, sValue, text);
+            SetInfo(gaugeType, minValue, maxValue, text);
 
         }
         /// <summary>
@@ -841,7 +840,7 @@ namespace RaldeVan
                             // Ranges[0] is the border arc and always spans the whole scale.
                             circularGauge.Scales[0].Ranges[0].StartValue = min;
                             circularGauge.Scales[0].Ranges[0].EndValue = max;
-                            switch ((DashBoardGaugeType)gaugeType) {
+                            switch (gaugeType) {
                                 case DashBoardGaugeType.CIRCULAR_GAUGE_LEFT :
                                     if (circularGauge.Scales[0].Ranges.Count >= 2)
                                     {
