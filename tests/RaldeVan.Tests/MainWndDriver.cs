@@ -90,6 +90,22 @@ namespace RaldeVan.Tests
             }
         }
 
+        /// <summary>
+        /// Pumps the message loop until <paramref name="until"/> holds or <paramref name="seconds"/> have
+        /// passed (where results keep coming, as from the capture thread, waiting for idle tells nothing);
+        /// gives the last check.
+        /// </summary>
+        internal static bool Pump(Func<bool> until, double seconds = 10)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!until() && (DateTime.Now < end))
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return until();
+        }
+
         public T Field<T>(string name)
         {
             return (T)typeof(MainWnd).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Window);

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using OxyPlot;
 using OxyPlot.Series;
 using Xunit;
+using static RaldeVan.Tests.MainWndDriver;
 using DashBoardGaugeType = RaldeVan.XtraGaugeDashboard.DashBoardGaugeType;
 
 namespace RaldeVan.Tests
@@ -240,22 +241,6 @@ namespace RaldeVan.Tests
         {
             driver.Field<CheckBox>("checkBoxSensorRefresh").Checked = false;
             driver.Click("toolStripMenuItemViewSensors");
-        }
-
-        /// <summary>
-        /// Pumps the message loop until <paramref name="until"/> holds or <paramref name="seconds"/> have
-        /// passed (the capture thread's results keep coming, so waiting for idle tells nothing); gives the
-        /// last check.
-        /// </summary>
-        private static bool Pump(Func<bool> until, double seconds = 10)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!until() && (DateTime.Now < end))
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return until();
         }
 
         /// <summary>

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Peak.Can.Basic;
 using Peak.Can.ObdII;
 using Xunit;
+using static RaldeVan.Tests.MainWndDriver;
 
 namespace RaldeVan.Tests
 {
@@ -296,20 +297,6 @@ namespace RaldeVan.Tests
             ComboBox box = (ComboBox)form.Controls.Find(comboBox, true)[0];
             box.SelectedIndex = box.Items.Cast<object>().ToList().FindIndex(entry => entry.ToString().StartsWith(item));
             return true;
-        }
-
-        /// <summary>
-        /// Pumps the message loop until the condition holds or the time is up; gives the condition.
-        /// </summary>
-        private static bool Pump(Func<bool> done, double seconds)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!done() && (DateTime.Now < end))
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return done();
         }
 
         /// <summary>

@@ -1,11 +1,10 @@
-using System;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGauges.Base;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
 using DevExpress.XtraGauges.Win.Gauges.Digital;
 using Xunit;
+using static RaldeVan.Tests.MainWndDriver;
 using DashBoardGaugeType = RaldeVan.XtraGaugeDashboard.DashBoardGaugeType;
 using DigitGaugeType = RaldeVan.XtraGaugeDashboard.DigitGaugeType;
 using LedGaugeType = RaldeVan.XtraGaugeDashboard.LedGaugeType;
@@ -176,17 +175,6 @@ namespace RaldeVan.Tests
             Bitmap bitmap = new Bitmap(control.Width, control.Height);
             control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
             return bitmap;
-        }
-
-        private static bool Pump(Func<bool> until, double seconds)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!until() && (DateTime.Now < end))
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return until();
         }
     }
 }
