@@ -53,6 +53,7 @@ namespace RaldeVan
             this.listViewPids.TabIndex = 0;
             this.listViewPids.UseCompatibleStateImageBehavior = false;
             this.listViewPids.View = System.Windows.Forms.View.Details;
+            this.listViewPids.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.listViewPids_ItemChecked);
             // 
             // chlvPid
             // 
@@ -73,6 +74,7 @@ namespace RaldeVan
             // 
             this.buttonOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.buttonOk.Enabled = false;
             this.buttonOk.Location = new System.Drawing.Point(416, 346);
             this.buttonOk.Name = "buttonOk";
             this.buttonOk.Size = new System.Drawing.Size(75, 23);

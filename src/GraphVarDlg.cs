@@ -27,8 +27,16 @@ namespace RaldeVan
         {
             ListViewItem item = new ListViewItem(new string[] { string.Format("${0:X2}", pid), name, description });
             item.Tag = pid;
-            item.Checked = selected;
             listViewPids.Items.Add(item);
+            item.Checked = selected;
+        }
+
+        /// <summary>
+        /// A user-defined variable combines PIDs: OK is enabled once at least two are ticked.
+        /// </summary>
+        private void listViewPids_ItemChecked(object sender, ItemCheckedEventArgs e)
+        {
+            buttonOk.Enabled = SelectedItems.Length >= 2;
         }
 
         /// <summary>

@@ -115,17 +115,25 @@ namespace RaldeVan.Tests
         {
             using (MainWndDriver driver = new MainWndDriver(Vehicle).Start())
             {
+                // A variable combines PIDs: OK is enabled only once a second PID is ticked.
+                List<bool> okEnabled = new List<bool>();
                 driver.OnDialog = form =>
                 {
                     if (!(form is GraphVarDlg))
                         return false;
-                    foreach (ListViewItem item in ((ListView)form.Controls.Find("listViewPids", true)[0]).Items)
-                        item.Checked = (item.Text == "$0C") || (item.Text == "$0D");
+                    ListViewItem[] items = ((ListView)form.Controls.Find("listViewPids", true)[0]).Items.Cast<ListViewItem>().ToArray();
+                    Button ok = (Button)form.Controls.Find("buttonOk", true)[0];
+                    okEnabled.Add(ok.Enabled);
+                    items.First(item => item.Text == "$0C").Checked = true;
+                    okEnabled.Add(ok.Enabled);
+                    items.First(item => item.Text == "$0D").Checked = true;
+                    okEnabled.Add(ok.Enabled);
                     MainWndDriver.Press(form, "buttonOk");
                     return true;
                 };
                 driver.Click("toolStripMenuItemViewGraph");
                 driver.Click("buttonGraphSensorUserVar");
+                Assert.Equal(new[] { false, false, true }, okEnabled);
                 Assert.StartsWith("Custom", driver.Field<ComboBox>("comboBoxGraphSensor").Text);
                 PlotModel model = driver.Field<OxyPlot.WindowsForms.Plot>("oxyPlotGraph").Model;
                 Assert.Equal(new[] { OxyColors.Green, OxyColors.Red }, model.Series.Cast<LineSeries>().Select(series => series.Color));
@@ -135,6 +143,20 @@ namespace RaldeVan.Tests
                 driver.Click("toolStripMenuItemClearGraph");
                 Assert.StartsWith("Custom", driver.Field<ComboBox>("comboBoxGraphSensor").Text);
                 Assert.All(driver.Field<OxyPlot.WindowsForms.Plot>("oxyPlotGraph").Model.Series.Cast<LineSeries>(), series => Assert.Empty(series.Points));
+
+                // Opened again, the dialog ticks the variable's two PIDs, so OK is enabled at once.
+                okEnabled.Clear();
+                driver.OnDialog = form =>
+                {
+                    if (!(form is GraphVarDlg))
+                        return false;
+                    okEnabled.Add(((Button)form.Controls.Find("buttonOk", true)[0]).Enabled);
+                    MainWndDriver.Press(form, "buttonCancel");
+                    return true;
+                };
+                driver.Click("toolStripMenuItemViewGraph");
+                driver.Click("buttonGraphSensorUserVar");
+                Assert.Equal(new[] { true }, okEnabled);
             }
         }
 
