@@ -611,8 +611,9 @@ namespace RaldeVan
                         case DashBoardGaugeType.DIGIT_STAT_DTC:
                         case DashBoardGaugeType.DIGIT_STAT_OBDII:
                         case DashBoardGaugeType.DIGIT_STAT_VIN:
-                        case DashBoardGaugeType.DIGIT_CIRCULAR_GAUGE_RIGHT:
-                            // Status texts and this digital gauge show the entry's FullName
+                        case DashBoardGaugeType.DIGIT_PANEL_0:
+                        case DashBoardGaugeType.DIGIT_PANEL_2:
+                            // Status texts and the title panels show the entry's FullName
                             // instead of a number.
                             value.Value.ValueRaw = value.Value.FullName;
                             value.Value.Value = value.Value.ValueRaw.ToString();

@@ -853,12 +853,12 @@ namespace RaldeVan
                                 case DashBoardGaugeType.CIRCULAR_GAUGE_RIGHT_TOP :
                                     if (circularGauge.Scales[0].Ranges.Count >= 3)
                                     {
-                                        // Both arcs span the full scale here. SetValue later moves
-                                        // Ranges[2].EndValue to each reading.
+                                        // Ranges[1] spans the full scale. The reading arc Ranges[2] starts
+                                        // at min, like the value; SetValue moves its EndValue to each reading.
                                         circularGauge.Scales[0].Ranges[1].StartValue = min;
                                         circularGauge.Scales[0].Ranges[1].EndValue = max;
                                         circularGauge.Scales[0].Ranges[2].StartValue = min;
-                                        circularGauge.Scales[0].Ranges[2].EndValue = max;
+                                        circularGauge.Scales[0].Ranges[2].EndValue = min;
                                     }
                                     break;
                             }

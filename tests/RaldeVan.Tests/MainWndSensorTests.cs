@@ -172,6 +172,9 @@ namespace RaldeVan.Tests
                 Assert.Equal("VIN: XRVTEST0000000001", dashboard.GetValue(DashBoardGaugeType.DIGIT_STAT_VIN));
                 Assert.Equal("DTCs: 2", dashboard.GetValue(DashBoardGaugeType.DIGIT_STAT_DTC));
                 Assert.StartsWith("500 kbit/s", (string)dashboard.GetValue(DashBoardGaugeType.DIGIT_STAT_CONNECTION));
+                // The title panels show the title of the PID below them.
+                Assert.Equal(Gauge(driver, DashBoardGaugeType.DIGIT_PANEL_0).FullName, dashboard.GetValue(DashBoardGaugeType.DIGIT_PANEL_0));
+                Assert.Equal(Gauge(driver, DashBoardGaugeType.DIGIT_PANEL_2).FullName, dashboard.GetValue(DashBoardGaugeType.DIGIT_PANEL_2));
 
                 driver.Click("toolStripMenuItemViewSensors");
                 Assert.False(driver.Field<bool>("m_threadSensorRunning"));

@@ -75,6 +75,10 @@ namespace RaldeVan.Tests
                 Assert.Equal("Speed", scale.Labels[0].Text);
                 // The left gauge's red band covers the lowest tenth of the range.
                 Assert.Equal(expectedMin + (expectedMax - expectedMin) * 0.1f, scale.Ranges[1].EndValue);
+
+                // The load gauge's reading is its arc Ranges[2], which starts at min like the value.
+                dashboard.SetInfo(DashBoardGaugeType.CIRCULAR_GAUGE_RIGHT_TOP, min, max, "Load");
+                Assert.Equal(expectedMin, ((CircularGauge)dashboard.Gauge(DashBoardGaugeType.CIRCULAR_GAUGE_RIGHT_TOP)).Scales[0].Ranges[2].EndValue);
             }
         }
 
