@@ -96,6 +96,8 @@ namespace RaldeVan
             this.linkMail.Text = "support@northwind-devices.example";
             this.linkMail.VisitedLinkColor = System.Drawing.Color.DarkOrange;
             this.linkMail.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
+            this.linkMail.MouseEnter += new System.EventHandler(this.linkLabel_MouseEnter);
+            this.linkMail.MouseLeave += new System.EventHandler(this.linkLabel_MouseLeave);
             // 
             // linkWeb
             // 
@@ -112,6 +114,8 @@ namespace RaldeVan
             this.linkWeb.TabStop = true;
             this.linkWeb.Text = "http://www.northwind-devices.example";
             this.linkWeb.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.linkWeb.MouseEnter += new System.EventHandler(this.linkLabel_MouseEnter);
+            this.linkWeb.MouseLeave += new System.EventHandler(this.linkLabel_MouseLeave);
             // 
             // laMail
             // 
